@@ -6,12 +6,14 @@ namespace PeldaZo.Communications
 	public class TransportException : Exception
 	{
 		/// <summary>
-		/// Nothing shown ever adds to this list, so InnerExceptionsCount stays zero.
+		/// Holds the inner exception handed to the constructor, if one was given.
 		/// </summary>
 		private List<Exception> _exceptions;
 		public TransportException(string message, Exception innerException = null) : base(message, innerException)
 		{
 			_exceptions = new List<Exception>();
+			if (innerException != null)
+				_exceptions.Add(innerException);
 		}
 
 		public int InnerExceptionsCount { get { return _exceptions.Count; } }
